@@ -3032,7 +3032,8 @@ namespace Biometric_Templates
 
         /// <summary>
         /// Ends every process on this machine named "Excel", whichever program started it.
-        /// Application.Exit then closes the whole application, not just this form.
+        /// Application.Exit then closes the whole application, not just this form. The handler
+        /// unhooks itself first, because under Mono Application.Exit raises FormClosing again.
         /// </summary>
         private void Settings_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -3040,6 +3041,7 @@ namespace Biometric_Templates
             foreach (Process p in processes)
                 p.Kill();
 
+            FormClosing -= Settings_FormClosing;
             Application.Exit();
         }
 
