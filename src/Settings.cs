@@ -1571,6 +1571,13 @@ namespace Biometric_Templates
             txtMultipleRecords.Text="";
             txtWebservice.Text="";
             txtEnableRecording.Text="";
+            txtexitrfid.Text="";
+            txtEnableTofReader.Text="";
+            txtEnableSSL.Text="";
+            txtWifiReset.Text="";
+            txtUhfData.Text="";
+            txtUHFWaitTime.Text="";
+            txtenable4100.Text="";
         }
         /// <summary>
         /// Sends the APN name as "$POST,555,002,&lt;text&gt;,0,#" and shows the third reply field.
