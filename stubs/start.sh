@@ -4,8 +4,8 @@
 # open on it. Each line typed on this script's input is one card read for the stand-in.
 set -e
 cd "$(dirname "$0")/.."
-dotnet build -nologo -v q src/Biometric_Templates.csproj
-dotnet build -nologo -v q stubs/Terminal/Terminal.csproj
+dotnet build -nologo -v q -clp:ErrorsOnly src/Biometric_Templates.csproj
+dotnet build -nologo -v q -clp:ErrorsOnly stubs/Terminal/Terminal.csproj
 gcc -shared -fPIC -o stubs/modemlines.so stubs/modemlines.c -ldl
 link=$(mktemp -d)
 socat pty,raw,echo=0,link="$link/terminal" pty,raw,echo=0,link="$link/program" &
