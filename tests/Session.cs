@@ -89,12 +89,14 @@ namespace Biometric_Templates.Tests
         public bool WaitFor(Func<bool> condition)
         {
             var limit = DateTime.Now.AddSeconds(5);
-            while (!condition() && DateTime.Now < limit)
+            while (!condition())
             {
+                if (DateTime.Now >= limit)
+                    return false;
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
-            return condition();
+            return true;
         }
 
         /// <summary>True when no frame went to the terminal: it answers every frame it gets.</summary>
