@@ -16,8 +16,8 @@ namespace Biometric_Templates
         /// <summary>
         /// Form that sends one framed command per button and shows the device's reply. Each click
         /// handler follows the same steps: write a "$...#" frame, start dataReceived on a new
-        /// thread, block the UI thread on run until a reply frame is complete, decode readbuffer,
-        /// then zero it. Only one request is in flight at a time, because the UI thread is blocked
+        /// thread, block the UI thread on run until a reply frame is complete or five seconds
+        /// pass, decode readbuffer, then zero it. Only one request is in flight at a time, because the UI thread is blocked
         /// while it waits.
         /// </summary>
         private ToolTip tt;
@@ -32,7 +32,7 @@ namespace Biometric_Templates
         int readbuffercounter = 0;
         int ibytesread = 0;
         /// <summary>
-        /// Raw bytes from one port read. Its 300-byte size is why a read is limited to 299 bytes.
+        /// Raw bytes from one port read, which takes at most these 300 bytes.
         /// </summary>
         byte[] buffer = new byte[300];
         /// <summary>
@@ -40,8 +40,10 @@ namespace Biometric_Templates
         /// </summary>
         int ucStart = 0;
         /// <summary>
-        /// Assembled frame, with '$' at index 0 up to the closing '#'. It is shared without locking
-        /// by dataReceived, port_DataReceived and every click handler.
+        /// Assembled frame, with '$' at index 0 up to the closing '#'. It is shared by
+        /// dataReceived, port_DataReceived and every click handler. The two receive loops take
+        /// turns under a lock on buffer, and port_DataReceived leaves the port to dataReceived
+        /// while a click waits for its reply.
         /// </summary>
         byte[] readbuffer = new byte[300];
         /// <summary>
@@ -70,26 +72,36 @@ namespace Biometric_Templates
 
         /// <summary>
         /// Collects one reply frame on a worker thread. It polls the port until the bytes from a
-        /// '$' through the next '#' are in readbuffer, then signals run and returns. It never
-        /// returns before a complete frame, and bytes outside a frame are skipped.
+        /// '$' through the next '#' are in readbuffer, then signals run and returns. With no
+        /// complete frame after five seconds, it drops what it has and signals run all the same,
+        /// so the waiting handler finds too few fields and reports it. Bytes outside a frame are
+        /// skipped.
         /// </summary>
         public void dataReceived()
         {
-            // Cleared on entry so the loop waits for a new frame rather than ending on a flag left
-            // by an earlier call.
-            CmdDetected = 0;
+            // Cleared on entry, under the lock on buffer, so the loop waits for a new frame rather
+            // than ending on a flag left by an earlier call or by port_DataReceived, or going on
+            // with a frame that port_DataReceived left open.
+            lock (buffer)
+            {
+                CmdDetected = 0;
+                ucStart = 0;
+            }
 
-            // The loop has no pause and no time limit. The click handler blocked on run stays
-            // blocked until a frame completes here.
+            // The loop has no pause. The click handler blocked on run stays blocked until a frame
+            // completes here or the time limit passes.
+            var limit = DateTime.Now.AddSeconds(5);
             do
             {
-                // The upper bound keeps a single Read within the 300-byte buffer. When 300 or more
-                // bytes are pending, this pass reads nothing.
-                if (Program.c.serialPort1.BytesToRead > 0 && Program.c.serialPort1.BytesToRead < 300)
+                // Each pass holds the lock on buffer, so no pass of port_DataReceived runs
+                // meanwhile.
+                lock (buffer)
+                if (Program.c.serialPort1.BytesToRead > 0)
                 {
                     // Captured once so the Read and the scan below use the same count even if more
-                    // bytes arrive meanwhile.
-                    var bytestoread = Program.c.serialPort1.BytesToRead;
+                    // bytes arrive meanwhile. A single Read stays within the 300-byte buffer; bytes
+                    // past it are left for the next pass.
+                    var bytestoread = Math.Min(Program.c.serialPort1.BytesToRead, buffer.Length);
                     ibytesread = ibytesread + bytestoread;
                     Program.c.serialPort1.Read(buffer, 0, bytestoread);
 
@@ -100,8 +112,10 @@ namespace Biometric_Templates
                         if (Convert.ToChar(buffer[i]) == '$' && ucStart != 1)
                         {
                             ucStart = 1;
-                            // Index 0 always holds the '$', so the payload starts at index 1.
+                            // Index 0 always holds the '$', so the payload starts at index 1. The
+                            // rest is zeroed, so no earlier, longer frame leaves its tail here.
                             readbuffercounter = 0;
+                            Array.Clear(readbuffer, 0, readbuffer.Length);
                             readbuffer[0] = buffer[i];
                         }
                         else
@@ -161,7 +175,12 @@ namespace Biometric_Templates
                     }
                 }
 
-            } while (CmdDetected != 1);
+            } while (CmdDetected != 1 && DateTime.Now < limit);
+            if (CmdDetected != 1)
+            {
+                Array.Clear(readbuffer, 0, readbuffer.Length);
+                run.Set();
+            }
         }
         public void UHFdataReceived()
         {}
@@ -169,10 +188,14 @@ namespace Biometric_Templates
         /// <summary>
         /// Handles the port's DataReceived event, which btnUhfData_Click attaches. It runs on the
         /// port's event thread, so every change to txtResponce goes through BeginInvoke. It accepts
-        /// only fixed-size frames: '$', exactly 10 bytes, then '#', which is 12 bytes in all.
+        /// only fixed-size frames: '$', exactly 10 bytes, then '#', which is 12 bytes in all. While
+        /// a click handler waits for its reply (uploadFlag or downloadFlag), it reads nothing and
+        /// leaves the reply to dataReceived.
         /// </summary>
         public void port_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (uploadFlag || downloadFlag)
+                return;
             CmdDetected = 0;
             txtResponce.BeginInvoke(new MethodInvoker(delegate
             {
@@ -182,9 +205,12 @@ namespace Biometric_Templates
              do
             {
 
-                if (Program.c.serialPort1.BytesToRead > 0 && Program.c.serialPort1.BytesToRead < 300)
+                // Each pass, frame handling included, holds the lock on buffer, as dataReceived's
+                // passes do.
+                lock (buffer)
+                if (!uploadFlag && !downloadFlag && Program.c.serialPort1.BytesToRead > 0)
                 {
-                    var bytestoread = Program.c.serialPort1.BytesToRead;
+                    var bytestoread = Math.Min(Program.c.serialPort1.BytesToRead, buffer.Length);
                     ibytesread = ibytesread + bytestoread;
                     Program.c.serialPort1.Read(buffer, 0, bytestoread);
 
@@ -235,10 +261,9 @@ namespace Biometric_Templates
 
                                 }));
 
-                                // No click handler waits on run from this path. An AutoResetEvent
-                                // that is set while nothing waits stays set, so the next WaitOne
-                                // in a click handler returns at once.
-                                run.Set();
+                                // run is not set here: no click handler waits on it from this
+                                // path, and a set left on it would end the next click's wait at
+                                // once.
 
                                 // Both arrays are 300 long, so one loop clears them both and the
                                 // next frame decodes without leftovers.
@@ -293,10 +318,10 @@ namespace Biometric_Templates
         {
             if(txtRegMobile.Text != "")
             {
-             // Only the start is anchored. The text passes if its first character is '+' or a
-             // digit, so "9abc" matches, and the length check then caps it at 15. The regex sees
-             // the trimmed text, while the length check and the sent value use the text as typed.
-             System.Text.RegularExpressions.Regex expr = new System.Text.RegularExpressions.Regex("^[+0-9]{1,15}");
+             // The whole trimmed text must be '+' and digits, 1 to 15 of them, and the length check
+             // caps the text as typed at 15. The regex sees the trimmed text, while the length
+             // check and the sent value use the text as typed.
+             System.Text.RegularExpressions.Regex expr = new System.Text.RegularExpressions.Regex("^[+0-9]{1,15}$");
             if(expr.IsMatch(txtRegMobile.Text.Trim()) && txtRegMobile.Text.Length <= 15)
             {
             try
@@ -333,8 +358,8 @@ namespace Biometric_Templates
                         {
                             //calls the Wait function of the auto reset event, which causes the current thread to wait until a signal is received.
                             run.WaitOne();
-                            // Reached only once a full frame is in readbuffer. All 300 bytes are
-                            // decoded, so NULs follow the '#'.
+                            // Reached once a full frame is in readbuffer, or with it all zero when
+                            // none came in time. All 300 bytes are decoded, so NULs follow the '#'.
                             strUpload = Encoding.ASCII.GetString(readbuffer);
                             // For example, reply "$A,B,C,#" splits into "$A", "B", "C" and "#"
                             // followed by NULs, and index 2 gives "C". A reply with fewer than
@@ -346,8 +371,7 @@ namespace Biometric_Templates
 
                         }
 
-                        // Zeroed because dataReceived overwrites only up to the '#'. Without this,
-                        // a shorter next reply would decode with the tail of this one.
+                        // Zeroed once decoded; dataReceived also zeroes it as each new frame starts.
                         for (int i = 0; i < readbuffer.Length; i++)
                         {
                             readbuffer[i] = 0;
@@ -363,7 +387,7 @@ namespace Biometric_Templates
             catch (Exception exp)
             {
                 // Shows the stack trace of any failure here, whether a port write error or a reply
-                // too short to split.
+                // too short to split or missing.
                 MessageBox.Show(exp.StackTrace);
             }
             uploadFlag = false;
@@ -2726,11 +2750,11 @@ namespace Biometric_Templates
                             {
                                 readbuffer[i] = 0;
                             }
-                            // Each click that reaches this point adds one more subscription, and
-                            // nothing in this form removes one. From then on, port_DataReceived
-                            // runs once per subscription for every DataReceived event. It also
+                            // The subscription is removed before it is added, so port_DataReceived
+                            // runs once per DataReceived event however often this is clicked. It
                             // reads the same port as dataReceived and shares buffer, readbuffer
                             // and the framing fields with it.
+                            Program.c.serialPort1.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(port_DataReceived);
                             Program.c.serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(port_DataReceived);
                         }
                         else

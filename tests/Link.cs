@@ -12,6 +12,7 @@ namespace Biometric_Templates.Tests
     /// <summary>
     /// The serial link of the README's start command: a socat pseudo-terminal pair with the
     /// terminal stand-in on one end. ProgramEnd is the port name the program is started with.
+    /// A link made with answering false has nothing on the terminal's end.
     /// </summary>
     public sealed class Link : IDisposable
     {
@@ -20,12 +21,18 @@ namespace Biometric_Templates.Tests
 
         public string ProgramEnd { get { return Path.Combine(folder, "program"); } }
 
-        public Link()
+        public Link() : this(true)
+        {
+        }
+
+        internal Link(bool answering)
         {
             Directory.CreateDirectory(folder);
             socat = Start("socat", "pty,raw,echo=0,link=" + folder + "/terminal pty,raw,echo=0,link=" + ProgramEnd);
             for (int i = 0; i < 50 && !File.Exists(ProgramEnd); i++)
                 Thread.Sleep(100);
+            if (!answering)
+                return;
             terminal = Start("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Terminal.exe") + " " + folder + "/terminal");
             using (var port = new SerialPort(ProgramEnd) { ReadTimeout = 500 })
             {
@@ -54,7 +61,8 @@ namespace Biometric_Templates.Tests
 
         public void Dispose()
         {
-            terminal.Kill();
+            if (terminal != null)
+                terminal.Kill();
             socat.Kill();
             Directory.Delete(folder, true);
         }

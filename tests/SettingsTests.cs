@@ -52,6 +52,16 @@ namespace Biometric_Templates.Tests
         }
 
         [Fact]
+        public void TerminalThatDoesNotAnswerIsReported()
+        {
+            using (var silent = new Link(false))
+            {
+                var session = Session.Run(s => Assert.Equal("", s.Click("btnGetFirmwareVersion")), silent.ProgramEnd);
+                Assert.Single(session.Messages);
+            }
+        }
+
+        [Fact]
         public void ClearEmptiesEveryBox()
         {
             Session.Run(s =>

@@ -1,3 +1,4 @@
+using System.Threading;
 using Xunit;
 
 namespace Biometric_Templates.Tests
@@ -19,6 +20,11 @@ namespace Biometric_Templates.Tests
                 Assert.Equal("OK", s.Send("txtUhfData", "1", "btnUhfData"));
                 link.CardRead("ABCDEFGHIJ");
                 Assert.True(s.WaitFor(() => s.Response == "ABCDEFGHIJ"));
+                Assert.Equal("STANDIN-1.0", s.Click("btnGetFirmwareVersion"));
+                for (int i = 0; i < 50; i++)
+                    link.CardRead("BURST" + i.ToString("00000"));
+                Thread.Sleep(1000);
+                Assert.True(s.WaitFor(() => Program.c.serialPort1.BytesToRead == 0));
                 link.CardRead("KLMNOPQRST");
                 Assert.True(s.WaitFor(() => s.Response == "KLMNOPQRST"));
             }, link.ProgramEnd);
