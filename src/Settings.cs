@@ -17,8 +17,8 @@ namespace Biometric_Templates
         /// Form that sends one framed command per button and shows the device's reply. Each click
         /// handler follows the same steps: write a "$...#" frame, start dataReceived on a new
         /// thread, block the UI thread on run until a reply frame is complete or five seconds
-        /// pass, decode readbuffer, then zero it. Only one request is in flight at a time, because the UI thread is blocked
-        /// while it waits.
+        /// pass, decode readbuffer, then zero it. Only one request is in flight at a time, because
+        /// the UI thread is blocked while it waits.
         /// </summary>
         private ToolTip tt;
         /// <summary>
