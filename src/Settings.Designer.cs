@@ -23,7 +23,7 @@ namespace Biometric_Templates
             this.getUHFCardwaittime = new System.Windows.Forms.Button();
             this.getTypeOfReader = new System.Windows.Forms.Button();
             this.btnSSLStatus = new System.Windows.Forms.Button();
-            this.button6 = new System.Windows.Forms.Button();
+            this.btnExitRFIDStatus = new System.Windows.Forms.Button();
             this.btnGpsRecordingStatus = new System.Windows.Forms.Button();
             this.btngetWebserviceStatus = new System.Windows.Forms.Button();
             this.label11 = new System.Windows.Forms.Label();
@@ -157,7 +157,7 @@ namespace Biometric_Templates
             this.groupBox2.Controls.Add(this.getUHFCardwaittime);
             this.groupBox2.Controls.Add(this.getTypeOfReader);
             this.groupBox2.Controls.Add(this.btnSSLStatus);
-            this.groupBox2.Controls.Add(this.button6);
+            this.groupBox2.Controls.Add(this.btnExitRFIDStatus);
             this.groupBox2.Controls.Add(this.btnGpsRecordingStatus);
             this.groupBox2.Controls.Add(this.btngetWebserviceStatus);
             this.groupBox2.Controls.Add(this.label11);
@@ -210,16 +210,16 @@ namespace Biometric_Templates
             this.btnSSLStatus.UseVisualStyleBackColor = true;
             this.btnSSLStatus.Click += new System.EventHandler(this.btnSSLStatus_Click);
             // 
-            // button6
+            // btnExitRFIDStatus
             // 
-            this.button6.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, 0);
-            this.button6.Location = new System.Drawing.Point(579, 19);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(159, 28);
-            this.button6.TabIndex = 35;
-            this.button6.Text = "Exit RFID Status";
-            this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.btnExitRFIDStatus.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnExitRFIDStatus.Location = new System.Drawing.Point(579, 19);
+            this.btnExitRFIDStatus.Name = "btnExitRFIDStatus";
+            this.btnExitRFIDStatus.Size = new System.Drawing.Size(159, 28);
+            this.btnExitRFIDStatus.TabIndex = 35;
+            this.btnExitRFIDStatus.Text = "Exit RFID Status";
+            this.btnExitRFIDStatus.UseVisualStyleBackColor = true;
+            this.btnExitRFIDStatus.Click += new System.EventHandler(this.btnExitRFIDStatus_Click);
             // 
             // btnGpsRecordingStatus
             // 
@@ -1353,7 +1353,7 @@ namespace Biometric_Templates
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Button getTypeOfReader;
         private System.Windows.Forms.Button btnSSLStatus;
-        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button btnExitRFIDStatus;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.Button btnUhfData;
         private System.Windows.Forms.TextBox txtUhfData;

@@ -2505,7 +2505,7 @@ namespace Biometric_Templates
         /// Sends "$POST,111,015,0,#". Only a third field of exactly "0" shows as disabled; anything
         /// else, including "00", shows as enabled.
         /// </summary>
-        private void button6_Click(object sender, EventArgs e)
+        private void btnExitRFIDStatus_Click(object sender, EventArgs e)
         {
            try
             {
