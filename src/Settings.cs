@@ -2265,18 +2265,18 @@ namespace Biometric_Templates
                         //for serial port data
                         if (Program.c.serialPort1.IsOpen == true)
                         {
-                            string strxitrfid = "";
+                            string strexitrfid = "";
                             if (txtexitrfid.Text == "0")
                             {
-                                strxitrfid = "00";
+                                strexitrfid = "00";
                             }
                             if (txtexitrfid.Text == "1")
                             {
-                                strxitrfid = "01";
+                                strexitrfid = "01";
                             }
 
 
-                            final = "$POST,555,011," + strxitrfid + ",0,#";
+                            final = "$POST,555,011," + strexitrfid + ",0,#";
 
                             Program.c.serialPort1.WriteLine(final);
 
@@ -2941,8 +2941,8 @@ namespace Biometric_Templates
                         //for serial port data
                         if (Program.c.serialPort1.IsOpen == true)
                         {
-                            string strDataInterVal = txtUHFWaitTime.Text;
-                          final = "$POST,555,018,"+strDataInterVal+",0,#";
+                            string strUHFWaitTime = txtUHFWaitTime.Text;
+                          final = "$POST,555,018,"+strUHFWaitTime+",0,#";
                             Program.c.serialPort1.WriteLine(final);
 
                             uploadFlag = false;
@@ -3095,19 +3095,19 @@ namespace Biometric_Templates
                             //for serial port data
                             if (Program.c.serialPort1.IsOpen == true)
                             {
-                                string strGpsStartorstop = "";
+                                string strenable4100 = "";
                                 if (txtenable4100.Text == "0")
                                 {
-                                    strGpsStartorstop = "00";
+                                    strenable4100 = "00";
                                 }
                                 if (txtenable4100.Text == "1")
                                 {
-                                    strGpsStartorstop = "01";
+                                    strenable4100 = "01";
                                 }
 
                                 // Unlike the other switches, this frame ends in "00" rather than
                                 // "0" before the '#'.
-                                final = "$POST,555,026," + strGpsStartorstop + ",00,#";
+                                final = "$POST,555,026," + strenable4100 + ",00,#";
 
                                 Program.c.serialPort1.WriteLine(final);
 
