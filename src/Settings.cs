@@ -11,15 +11,15 @@ using System.Text.RegularExpressions;
 
 namespace Biometric_Templates
 {
+    /// <summary>
+    /// Form that sends one framed command per button and shows the device's reply. Each click
+    /// handler follows the same steps: write a "$...#" frame, start dataReceived on a new
+    /// thread, block the UI thread on run until a reply frame is complete or five seconds
+    /// pass, decode readbuffer, then zero it. Only one request is in flight at a time, because
+    /// the UI thread is blocked while it waits.
+    /// </summary>
     public partial class Settings : Form
     {
-        /// <summary>
-        /// Form that sends one framed command per button and shows the device's reply. Each click
-        /// handler follows the same steps: write a "$...#" frame, start dataReceived on a new
-        /// thread, block the UI thread on run until a reply frame is complete or five seconds
-        /// pass, decode readbuffer, then zero it. Only one request is in flight at a time, because
-        /// the UI thread is blocked while it waits.
-        /// </summary>
         private ToolTip tt;
         /// <summary>
         /// Hand-off between the receiving thread and the waiting click handler. It is auto-reset,
