@@ -2895,6 +2895,7 @@ namespace Biometric_Templates
                             {
                                 readbuffer[i] = 0;
                             }
+                            Program.c.serialPort1.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(port_DataReceived);
                             Program.c.serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(port_DataReceived);
                         }
                         else
