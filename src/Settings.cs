@@ -219,7 +219,10 @@ namespace Biometric_Templates
                         if (Convert.ToChar(buffer[i]) == '$' && ucStart != 1)
                         {
                             ucStart = 1;
+                            // Zeroed as in dataReceived, so a reply left by a click that failed
+                            // before zeroing it adds no tail to the tag shown.
                             readbuffercounter = 0;
+                            Array.Clear(readbuffer, 0, readbuffer.Length);
                             readbuffer[0] = buffer[i];
                         }
                         else
